@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Common.Core.ActiveEntities.Models
+{
+    [DataContract]
+    public class CriticableActiveEntity
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Common.Core.Activities.Models
+{
+    public enum ActivityModelType
+    {
+        CriticOnMovie,
+        CriticOnSeries,
+        CriticOnSeason,
+        CriticOnEpisode,
+        CommentOnCriticMovie,
+        CommentOnCriticSeries,
+        CommentOnCriticSeason,
+        LikeOnCriticMovie,
+        LikeOnCriticSeries,
+        LikeOnCriticSeason,
+        LikeOnCriticEpisode
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.Datas.CollectionFactories.Activities
+{
+    public class ActivityPerson : ActivityData, IActivityPerson
+    {
+        public string PersonId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.Datas.CollectionFactories.Activities
+{
+    public class ActivitySeries : ActivityData, IActivitySeries
+    {
+        public string SeriesId { get; set; }
+    }
+}

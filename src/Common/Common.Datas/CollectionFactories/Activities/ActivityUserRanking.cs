@@ -1,0 +1,7 @@
+namespace Common.Datas.CollectionFactories.Activities
+{
+    public class ActivityUserRanking : ActivityData, IActivityUserRanking
+    {
+        public string UserRankingId { get; set; }
+    }
+}
